@@ -832,7 +832,7 @@ internal partial class XamlTypeInfoProvider
             break;
 
         // UserControl entry with one member, Items. The three entries that follow are an
-        // observable collection whose base is named Collection`1<dalnefen.Toolkit14.MenuItem>, a
+        // observable collection whose base is named Collection`1<bosxixi.Toolkit14.MenuItem>, a
         // Collection entry, and an entry whose activator is named for MenuItem.
         case 70:
             {
@@ -845,12 +845,12 @@ internal partial class XamlTypeInfoProvider
             break;
 
         // The base name uses the .NET generic spelling: Collection`1 means one type argument, here
-        // dalnefen.Toolkit14.MenuItem, and the whole string has to match a name the lookup can
+        // bosxixi.Toolkit14.MenuItem, and the whole string has to match a name the lookup can
         // resolve. CollectionAdd is set while the entry is also a stub with no activator, so it
         // has an add method but no creation delegate.
         case 71:
             {
-                XamlUserType userTypeInstance = new XamlUserType(this, typeName, userType, GetXamlTypeByName("System.Collections.ObjectModel.Collection`1<dalnefen.Toolkit14.MenuItem>"));
+                XamlUserType userTypeInstance = new XamlUserType(this, typeName, userType, GetXamlTypeByName("System.Collections.ObjectModel.Collection`1<bosxixi.Toolkit14.MenuItem>"));
                 userTypeInstance.CollectionAdd = VectorAdd_71_ObservableCollection;
                 userTypeInstance.SetIsReturnTypeStub();
                 xamlType = userTypeInstance;
@@ -1834,11 +1834,11 @@ internal partial class XamlTypeInfoProvider
             }
             break;
 
-        // Return-type stub whose base is named "dalnefen.Toolkit14.ViewModelBase", flagged local.
+        // Return-type stub whose base is named "bosxixi.Toolkit14.ViewModelBase", flagged local.
         // Index 161 builds an entry with an activator named for ViewModelBase on an Object base.
         case 160:
             {
-                XamlUserType userTypeInstance = new XamlUserType(this, typeName, userType, GetXamlTypeByName("dalnefen.Toolkit14.ViewModelBase"));
+                XamlUserType userTypeInstance = new XamlUserType(this, typeName, userType, GetXamlTypeByName("bosxixi.Toolkit14.ViewModelBase"));
                 userTypeInstance.SetIsReturnTypeStub();
                 userTypeInstance.SetIsLocalType();
                 xamlType = userTypeInstance;
@@ -1862,7 +1862,7 @@ internal partial class XamlTypeInfoProvider
         // Local return-type stub on the ViewModelBase name, the same as index 160.
         case 162:
             {
-                XamlUserType userTypeInstance = new XamlUserType(this, typeName, userType, GetXamlTypeByName("dalnefen.Toolkit14.ViewModelBase"));
+                XamlUserType userTypeInstance = new XamlUserType(this, typeName, userType, GetXamlTypeByName("bosxixi.Toolkit14.ViewModelBase"));
                 userTypeInstance.SetIsReturnTypeStub();
                 userTypeInstance.SetIsLocalType();
                 xamlType = userTypeInstance;
@@ -1905,7 +1905,7 @@ internal partial class XamlTypeInfoProvider
         // Local return-type stub on the ViewModelBase name, the same as index 160.
         case 166:
             {
-                XamlUserType userTypeInstance = new XamlUserType(this, typeName, userType, GetXamlTypeByName("dalnefen.Toolkit14.ViewModelBase"));
+                XamlUserType userTypeInstance = new XamlUserType(this, typeName, userType, GetXamlTypeByName("bosxixi.Toolkit14.ViewModelBase"));
                 userTypeInstance.SetIsReturnTypeStub();
                 userTypeInstance.SetIsLocalType();
                 xamlType = userTypeInstance;
@@ -1942,7 +1942,7 @@ internal partial class XamlTypeInfoProvider
         // 178 close their groups in the same way.
         case 169:
             {
-                XamlUserType userTypeInstance = new XamlUserType(this, typeName, userType, GetXamlTypeByName("dalnefen.Toolkit14.ViewModelBase"));
+                XamlUserType userTypeInstance = new XamlUserType(this, typeName, userType, GetXamlTypeByName("bosxixi.Toolkit14.ViewModelBase"));
                 userTypeInstance.SetIsLocalType();
                 xamlType = userTypeInstance;
             }
@@ -1974,7 +1974,7 @@ internal partial class XamlTypeInfoProvider
         // Local ViewModelBase-based entry for the XLSX group, the same as index 169.
         case 172:
             {
-                XamlUserType userTypeInstance = new XamlUserType(this, typeName, userType, GetXamlTypeByName("dalnefen.Toolkit14.ViewModelBase"));
+                XamlUserType userTypeInstance = new XamlUserType(this, typeName, userType, GetXamlTypeByName("bosxixi.Toolkit14.ViewModelBase"));
                 userTypeInstance.SetIsLocalType();
                 xamlType = userTypeInstance;
             }
@@ -2006,7 +2006,7 @@ internal partial class XamlTypeInfoProvider
         // Local ViewModelBase-based entry for the PPTX group.
         case 175:
             {
-                XamlUserType userTypeInstance = new XamlUserType(this, typeName, userType, GetXamlTypeByName("dalnefen.Toolkit14.ViewModelBase"));
+                XamlUserType userTypeInstance = new XamlUserType(this, typeName, userType, GetXamlTypeByName("bosxixi.Toolkit14.ViewModelBase"));
                 userTypeInstance.SetIsLocalType();
                 xamlType = userTypeInstance;
             }
@@ -2038,7 +2038,7 @@ internal partial class XamlTypeInfoProvider
         // Local ViewModelBase-based entry for the PDF group.
         case 178:
             {
-                XamlUserType userTypeInstance = new XamlUserType(this, typeName, userType, GetXamlTypeByName("dalnefen.Toolkit14.ViewModelBase"));
+                XamlUserType userTypeInstance = new XamlUserType(this, typeName, userType, GetXamlTypeByName("bosxixi.Toolkit14.ViewModelBase"));
                 userTypeInstance.SetIsLocalType();
                 xamlType = userTypeInstance;
             }
@@ -2134,7 +2134,7 @@ internal partial class XamlTypeInfoProvider
         // Local return-type stub on the ViewModelBase name.
         case 188:
             {
-                XamlUserType userTypeInstance = new XamlUserType(this, typeName, userType, GetXamlTypeByName("dalnefen.Toolkit14.ViewModelBase"));
+                XamlUserType userTypeInstance = new XamlUserType(this, typeName, userType, GetXamlTypeByName("bosxixi.Toolkit14.ViewModelBase"));
                 userTypeInstance.SetIsReturnTypeStub();
                 userTypeInstance.SetIsLocalType();
                 xamlType = userTypeInstance;
@@ -2196,11 +2196,11 @@ internal partial class XamlTypeInfoProvider
             break;
 
         // TTSMessageBlock entry with nine names, TranformedStartTime spelled as written. Of the
-        // entries in this switch whose base is named dalnefen.Toolkit14.ViewModelBase, this is the
+        // entries in this switch whose base is named bosxixi.Toolkit14.ViewModelBase, this is the
         // only one with an activator.
         case 194:
             {
-                XamlUserType userTypeInstance = new XamlUserType(this, typeName, userType, GetXamlTypeByName("dalnefen.Toolkit14.ViewModelBase"));
+                XamlUserType userTypeInstance = new XamlUserType(this, typeName, userType, GetXamlTypeByName("bosxixi.Toolkit14.ViewModelBase"));
                 userTypeInstance.Activator = Activate_194_TTSMessageBlock;
                 userTypeInstance.AddMemberName("ArrangePosition");
                 userTypeInstance.AddMemberName("TranslateX");
@@ -3850,7 +3850,7 @@ internal partial class XamlTypeInfoProvider
         // that name (160, 162, 166, 188 and 460) are flagged local.
         case 333:
             {
-                XamlUserType userTypeInstance = new XamlUserType(this, typeName, userType, GetXamlTypeByName("dalnefen.Toolkit14.ViewModelBase"));
+                XamlUserType userTypeInstance = new XamlUserType(this, typeName, userType, GetXamlTypeByName("bosxixi.Toolkit14.ViewModelBase"));
                 userTypeInstance.SetIsReturnTypeStub();
                 xamlType = userTypeInstance;
             }
@@ -4297,11 +4297,11 @@ internal partial class XamlTypeInfoProvider
             break;
 
         // Observable collection stub whose base is
-        // Collection`1<dalnefen.ScorpioPlayer.Core.IMDb.Crew>. It has CollectionAdd and no
+        // Collection`1<bosxixi.ScorpioPlayer.Core.IMDb.Crew>. It has CollectionAdd and no
         // activator.
         case 371:
             {
-                XamlUserType userTypeInstance = new XamlUserType(this, typeName, userType, GetXamlTypeByName("System.Collections.ObjectModel.Collection`1<dalnefen.ScorpioPlayer.Core.IMDb.Crew>"));
+                XamlUserType userTypeInstance = new XamlUserType(this, typeName, userType, GetXamlTypeByName("System.Collections.ObjectModel.Collection`1<bosxixi.ScorpioPlayer.Core.IMDb.Crew>"));
                 userTypeInstance.CollectionAdd = VectorAdd_371_ObservableCollection;
                 userTypeInstance.SetIsReturnTypeStub();
                 xamlType = userTypeInstance;
@@ -5371,7 +5371,7 @@ internal partial class XamlTypeInfoProvider
         // Local return-type stub on the ViewModelBase name.
         case 460:
             {
-                XamlUserType userTypeInstance = new XamlUserType(this, typeName, userType, GetXamlTypeByName("dalnefen.Toolkit14.ViewModelBase"));
+                XamlUserType userTypeInstance = new XamlUserType(this, typeName, userType, GetXamlTypeByName("bosxixi.Toolkit14.ViewModelBase"));
                 userTypeInstance.SetIsReturnTypeStub();
                 userTypeInstance.SetIsLocalType();
                 xamlType = userTypeInstance;
