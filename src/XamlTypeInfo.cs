@@ -143,7 +143,7 @@ internal class XamlUserType : XamlSystemBaseType
 
     override public object CreateFromString(string input)
     {
-        if (_enumValues != null && input != null && _enumValues.TryGetValue(input, out object value))
+        if (_enumValues != null && _enumValues.TryGetValue(input, out object value))
         {
             return value;
         }
